@@ -273,6 +273,7 @@ namespace SK0541
 			{
 				txtKYAKU.Text = Strings.Format(objLw.mlngOutCD, "#0");
 				lblNewKYAKU_NM.Text = objLw.mstrOutNM;
+				txtKYAKU_LostFocus(txtKYAKU, EventArgs.Empty);
 			}
 			objLw = null;
 		}

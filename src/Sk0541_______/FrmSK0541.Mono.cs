@@ -1,0 +1,38 @@
+using System;
+using System.Windows.Forms;
+
+namespace SK0541
+{
+	// Two differences of Mono's WinForms from .NET on Windows that would keep the program from ending:
+	// it leaves WM_CLOSE unanswered on a disabled form (the designer disables this hidden start form),
+	// and Application.Run never ends when the main form closes inside a modal dialog. So a close asked
+	// for while the criteria screen is up (FrmSK0541_Shown) is done once that handler has returned.
+	public partial class mFrmSK0541
+	{
+		private bool mblnShown_Running;
+		private bool mblnClose_Pending;
+
+		protected override void WndProc(ref Message m)
+		{
+			const int WM_CLOSE = 0x0010;
+			if (m.Msg == WM_CLOSE && mblnShown_Running) {
+				mblnClose_Pending = true;
+				return;
+			}
+			if (m.Msg == WM_CLOSE && ! Enabled) {
+				Enabled = true;
+			}
+			base.WndProc(ref m);
+		}
+
+		protected override void OnShown(EventArgs e)
+		{
+			mblnShown_Running = true;
+			base.OnShown(e);
+			mblnShown_Running = false;
+			if (mblnClose_Pending) {
+				Close();
+			}
+		}
+	}
+}
