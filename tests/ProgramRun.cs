@@ -7,6 +7,9 @@ using System.Reflection;
 using System.Windows.Forms;
 using Xunit;
 
+// Every run shares the settings files and the rows in the database
+[assembly: CollectionBehavior(DisableTestParallelization = true)]
+
 namespace SK0541.Tests
 {
 	// One step of a user: done when its form is the one on top (visible and not held by a dialog).
