@@ -8,7 +8,7 @@ using Npgsql;
 
 namespace System.Data.OracleClient
 {
-	public sealed class OracleConnection : IDisposable
+	public sealed class OracleConnection
 	{
 		internal readonly NpgsqlConnection mcnnPg;
 
@@ -19,10 +19,9 @@ namespace System.Data.OracleClient
 		public ConnectionState State { get { return mcnnPg.State; } }
 		public void Open() { mcnnPg.Open(); }
 		public void Close() { mcnnPg.Close(); }
-		public void Dispose() { mcnnPg.Dispose(); }
 	}
 
-	public sealed class OracleCommand : IDisposable
+	public sealed class OracleCommand
 	{
 		public OracleCommand() { }
 		public OracleCommand(string CommandText, OracleConnection Connection) { this.CommandText = CommandText; this.Connection = Connection; }
@@ -35,7 +34,6 @@ namespace System.Data.OracleClient
 		public OracleDataReader ExecuteReader() { return new OracleDataReader(fncPgCommand().ExecuteReader()); }
 		public int ExecuteNonQuery() { using (NpgsqlCommand cmd = fncPgCommand()) return cmd.ExecuteNonQuery(); }
 		public object ExecuteScalar() { using (NpgsqlCommand cmd = fncPgCommand()) return cmd.ExecuteScalar(); }
-		public void Dispose() { }
 	}
 
 	public sealed class OracleDataReader : DbDataReader

@@ -93,9 +93,7 @@ namespace Microsoft.VisualBasic.CompilerServices
 		}
 
 		public static int ToInteger(string Value) { return (int)Math.Round(fncToNumber(Value), MidpointRounding.ToEven); }
-		public static int ToInteger(object Value) { return Value is string ? ToInteger((string)Value) : Convert.ToInt32(Value); }
 		public static long ToLong(string Value) { return (long)Math.Round(fncToNumber(Value), MidpointRounding.ToEven); }
-		public static long ToLong(object Value) { return Value is string ? ToLong((string)Value) : Convert.ToInt64(Value); }
 		public static decimal ToDecimal(string Value) { return fncToNumber(Value); }
 		public static decimal ToDecimal(object Value) { return Value is string ? fncToNumber((string)Value) : Convert.ToDecimal(Value); }
 		public static byte ToByte(object Value) { return Convert.ToByte(Value); }

@@ -27,7 +27,7 @@ namespace SK0541.Tests
 
 		private static void ChooseCustomer(mfrmMASTER_GET lookup, long customer)
 		{
-			DataGridView list = Get<DataGridView>(lookup, "mdgvList");
+			DataGridView list = lookup.mdgvList;
 			list.CurrentCell = list.Rows.Cast<DataGridViewRow>().Single(r => Convert.ToInt64(r.Cells[0].Value) == customer).Cells[0];
 			Call(lookup, "ProcessCmdKey", new Message(), Keys.Enter);
 		}

@@ -47,6 +47,10 @@ namespace SK0541.Tests
 					Assert.True(f.mblnERR_On);
 					f.txt店舗To.Text = "99999";
 					Assert.False(f.mblnERR_On);
+					f.txt得意先To.Text = "5";
+					f.subFkey_Press(3);
+					Assert.Equal("0", f.txt得意先To.Text);
+					Assert.Equal(DateTime.Now.ToString("yyyy/MM/dd"), f.txt日付From.Text);
 					f.subFkey_Press(1);
 				}),
 			};

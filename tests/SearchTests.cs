@@ -34,7 +34,7 @@ namespace SK0541.Tests
 					f.subFkey_Press(11);
 				}),
 				On<mFrmDenp_Get>(f => {
-					DataTable list = (DataTable)Get<DataGridView>(f, "mdgvList").DataSource;
+					DataTable list = (DataTable)f.mdgvList.DataSource;
 					Assert.Equal(new[] { "101", "102", "103", "201" }, list.Rows.Cast<DataRow>().Select(r => r["伝票番号"].ToString()));
 					Assert.Equal("駅前店", list.Rows[3]["店舗名"]);
 					Assert.Equal("鈴木一郎", list.Rows[3]["担当者名"]);
@@ -42,7 +42,7 @@ namespace SK0541.Tests
 					f.Close();
 				}),
 				On<mFrmプリント範囲>(f => f.subFkey_Press(11)),
-				On<mFrmDenp_Get>(f => Choose(Get<DataGridView>(f, "mdgvList"), 2)),
+				On<mFrmDenp_Get>(f => Choose(f.mdgvList, 2)),
 				On<Frm売上顧客変更実行>(f => {
 					Assert.Equal(" 売上返品 ", f.lblKUBN.Text);
 					Assert.Equal("103", f.lblDENP.Text);

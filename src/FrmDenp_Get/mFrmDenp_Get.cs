@@ -8,7 +8,7 @@ using Microsoft.VisualBasic;
 namespace FrmDenp_Get
 {
 	// 売上伝票一覧：範囲内の伝票から一枚を選ぶ (Enter またはダブルクリック)
-	public class mFrmDenp_Get : Form
+	public class mFrmDenp_Get : SK0541.FrmPick
 	{
 		public OracleConnection mcnnMate;
 		public SK0541.clsCommDB gobjCommDB;
@@ -32,15 +32,10 @@ namespace FrmDenp_Get
 		public int gintOut伝票番号;
 		public long glngOut顧客;
 
-		private readonly DataGridView mdgvList = new DataGridView { Dock = DockStyle.Fill, ReadOnly = true, AllowUserToAddRows = false, RowHeadersVisible = false, AutoSizeColumnsMode = DataGridViewAutoSizeColumnsMode.AllCells, SelectionMode = DataGridViewSelectionMode.FullRowSelect, MultiSelect = false };
-
 		public mFrmDenp_Get()
 		{
 			Text = "売上伝票一覧";
 			ClientSize = new Size(760, 400);
-			StartPosition = FormStartPosition.CenterScreen;
-			Controls.Add(mdgvList);
-			mdgvList.CellDoubleClick += (sender, e) => subSelect();
 		}
 
 		protected override void OnShown(EventArgs e)
@@ -54,9 +49,7 @@ namespace FrmDenp_Get
 				+ " AND TANTO BETWEEN " + glngInTANTO_F + " AND " + glngInTANTO_T + " AND DENP BETWEEN " + gintInDENP_F + " AND " + gintInDENP_T
 				+ " ORDER BY S_DATE, TENPO, REGNO, DENP, KUBN";
 			try {
-				using (OracleDataReader dr = new OracleCommand(strSQL, mcnnMate).ExecuteReader()) {
-					dtbList.Load(dr);
-				}
+				dtbList = fncSQL_Select(mcnnMate, strSQL);
 			} catch (Exception) {
 				gobjCommDB.psbログ出力ERR(SK0541.ModSK0541_Main.gstrPGMID, strSQL, null);
 			}
@@ -78,33 +71,14 @@ namespace FrmDenp_Get
 			return drRow == null ? "" : drRow["NM"].ToString();
 		}
 
-		protected override bool ProcessCmdKey(ref Message msg, Keys keyData)
+		protected override void subSelect(DataRowView drvRow)
 		{
-			switch (keyData) {
-				case Keys.Enter:
-					subSelect();
-					return true;
-				case Keys.Escape:
-				case Keys.F1:
-					Close();
-					return true;
-			}
-			return base.ProcessCmdKey(ref msg, keyData);
-		}
-
-		private void subSelect()
-		{
-			if (mdgvList.CurrentRow == null) {
-				return;
-			}
-			DataRowView drvRow = (DataRowView)mdgvList.CurrentRow.DataBoundItem;
 			gintOut処理日付 = Convert.ToInt32(drvRow["日付"].ToString().Replace("/", ""));
 			gintOut店舗 = Convert.ToInt32(drvRow["店舗"]);
 			gintOutレジ番号 = Convert.ToInt32(drvRow["レジ"]);
 			gintOut伝票番号 = Convert.ToInt32(drvRow["伝票番号"]);
 			glngOut顧客 = Convert.ToInt64(drvRow["顧客"]);
 			gblnOutFlag = true;
-			Close();
 		}
 	}
 }
