@@ -1,6 +1,4 @@
-using System;
 using System.Data;
-using System.Data.OracleClient;
 using System.Windows.Forms;
 
 namespace SK0541
@@ -40,15 +38,6 @@ namespace SK0541
 					return true;
 			}
 			return base.ProcessCmdKey(ref msg, keyData);
-		}
-
-		public static DataTable fncSQL_Select(OracleConnection cnnMate, string strSQL)
-		{
-			DataTable dtbTable = new DataTable();
-			using (OracleDataReader dr = new OracleCommand(strSQL, cnnMate).ExecuteReader()) {
-				dtbTable.Load(dr);
-			}
-			return dtbTable;
 		}
 	}
 }

@@ -10,15 +10,21 @@ namespace SK0541
 		public OracleConnection mcnnMate;
 		public clsCommDB mobjcommDB;
 
+		// SQL の結果を表で返す
+		public static DataTable fncSQL_Load(OracleConnection cnnMate, string strSQL)
+		{
+			DataTable dtbTable = new DataTable();
+			using (OracleDataReader dr = new OracleCommand(strSQL, cnnMate).ExecuteReader()) {
+				dtbTable.Load(dr);
+			}
+			return dtbTable;
+		}
+
 		// SQL の結果を表で返す。エラーはログに書き null を返す
 		protected DataTable fncSQL_Select(string strSQL)
 		{
 			try {
-				DataTable dtbTable = new DataTable();
-				using (OracleDataReader dr = new OracleCommand(strSQL, mcnnMate).ExecuteReader()) {
-					dtbTable.Load(dr);
-				}
-				return dtbTable;
+				return fncSQL_Load(mcnnMate, strSQL);
 			} catch (Exception) {
 				mobjcommDB.psbログ出力ERR(ModSK0541_Main.gstrPGMID, strSQL, null);
 				return null;

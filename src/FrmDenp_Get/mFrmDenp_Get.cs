@@ -49,7 +49,7 @@ namespace FrmDenp_Get
 				+ " AND TANTO BETWEEN " + glngInTANTO_F + " AND " + glngInTANTO_T + " AND DENP BETWEEN " + gintInDENP_F + " AND " + gintInDENP_T
 				+ " ORDER BY S_DATE, TENPO, REGNO, DENP, KUBN";
 			try {
-				dtbList = fncSQL_Select(mcnnMate, strSQL);
+				dtbList = SK0541.clsTable.fncSQL_Load(mcnnMate, strSQL);
 			} catch (Exception) {
 				gobjCommDB.psbログ出力ERR(SK0541.ModSK0541_Main.gstrPGMID, strSQL, null);
 			}

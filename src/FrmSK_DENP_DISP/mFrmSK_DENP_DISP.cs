@@ -40,10 +40,10 @@ namespace FrmSK_DENP_DISP
 			base.OnLoad(e);
 			string strKey = " WHERE U.KAISYA = " + gintInKaisya + " AND U.S_DATE = " + gintInSdate + " AND U.TENPO = " + gintInTenpo
 				+ " AND U.REGNO = " + gintInREGNO + " AND U.KUBN = " + gintInKubn + " AND U.DENP = " + gintInDenp;
-			DataTable dtbHead = SK0541.FrmPick.fncSQL_Select(mcnnMate, "SELECT U.KYAKU, K.NAME AS KYAKU_NM, U.TANTO, T.NAME AS TANTO_NM, S.NAME AS TENPO_NM FROM URTZ U"
+			DataTable dtbHead = SK0541.clsTable.fncSQL_Load(mcnnMate, "SELECT U.KYAKU, K.NAME AS KYAKU_NM, U.TANTO, T.NAME AS TANTO_NM, S.NAME AS TENPO_NM FROM URTZ U"
 				+ " LEFT JOIN KMF K ON K.KAISYA = U.KAISYA AND K.CD = U.KYAKU LEFT JOIN TANTO T ON T.KAISYA = U.KAISYA AND T.CD = U.TANTO"
 				+ " LEFT JOIN TENPO S ON S.KAISYA = U.KAISYA AND S.CD = U.TENPO" + strKey);
-			DataTable dtbMeisai = SK0541.FrmPick.fncSQL_Select(mcnnMate, "SELECT U.GYO AS \"行\", U.SHOHIN_NM AS \"商品\", U.SURYO AS \"数量\", U.TANKA AS \"単価\", U.KINGAKU AS \"金額\" FROM URTM U" + strKey + " ORDER BY U.GYO");
+			DataTable dtbMeisai = SK0541.clsTable.fncSQL_Load(mcnnMate, "SELECT U.GYO AS \"行\", U.SHOHIN_NM AS \"商品\", U.SURYO AS \"数量\", U.TANKA AS \"単価\", U.KINGAKU AS \"金額\" FROM URTM U" + strKey + " ORDER BY U.GYO");
 			if (dtbHead.Rows.Count > 0) {
 				DataRow drHead = dtbHead.Rows[0];
 				mlblHeader.Text = (gintInKubn == 1 ? "売上" : "売上返品") + "  日付:" + Strings.Format(gintInSdate, "0000/00/00")

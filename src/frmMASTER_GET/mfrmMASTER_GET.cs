@@ -28,7 +28,7 @@ namespace frmMASTER_GET
 			mlngOutCD = 0;
 			mstrOutNM = "";
 			mdgvList.DataSource = mintInMaster != 222 ? new DataTable()
-				: fncSQL_Select(mcnnMate, "SELECT CD AS \"顧客番号\", NAME AS \"顧客名\" FROM KMF WHERE KAISYA = " + mintInKaisya + " ORDER BY CD");
+				: SK0541.clsTable.fncSQL_Load(mcnnMate, "SELECT CD AS \"顧客番号\", NAME AS \"顧客名\" FROM KMF WHERE KAISYA = " + mintInKaisya + " ORDER BY CD");
 			mdgvList.Focus();
 		}
 
