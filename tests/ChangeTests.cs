@@ -28,6 +28,7 @@ namespace SK0541.Tests
 		private static void ChooseCustomer(mfrmMASTER_GET lookup, long customer)
 		{
 			DataGridView list = lookup.mdgvList;
+			AssertReadable(list);
 			list.CurrentCell = list.Rows.Cast<DataGridViewRow>().Single(r => Convert.ToInt64(r.Cells[0].Value) == customer).Cells[0];
 			Call(lookup, "ProcessCmdKey", new Message(), Keys.Enter);
 		}
@@ -111,6 +112,7 @@ namespace SK0541.Tests
 					Assert.Contains("伝票番号:101", Get<Label>(f, "mlblHeader").Text);
 					Assert.Contains("担当者:1 山田太郎", Get<Label>(f, "mlblHeader").Text);
 					Assert.Equal(3, Get<DataGridView>(f, "mdgvMeisai").Rows.Count);
+					AssertReadable(Get<DataGridView>(f, "mdgvMeisai"));
 					Assert.Equal("合計金額: 940", Get<Label>(f, "mlblTotal").Text);
 					f.Close();
 				}),

@@ -35,6 +35,7 @@ namespace SK0541.Tests
 			string output = child.StandardOutput.ReadToEnd() + child.StandardError.ReadToEnd();
 			child.WaitForExit();
 			Assert.DoesNotContain("FAIL", output);
+			Assert.Equal(0, child.ExitCode);
 			Assert.Contains("step " + steps + " done", output);
 			return output;
 		}
@@ -45,6 +46,7 @@ namespace SK0541.Tests
 			Step[] steps = (Step[])Type.GetType(args[0]).GetMethod(args[1]).Invoke(null, null);
 			int next = 0;
 			bool busy = false;
+			List<Form> played = new List<Form>();
 			DateTime last = DateTime.Now;
 			Timer timer = new Timer { Interval = 100 };
 			timer.Tick += (sender, e) => {
@@ -55,6 +57,7 @@ namespace SK0541.Tests
 				if (next < steps.Length && top != null && steps[next].When(top)) {
 					int done = ++next;
 					busy = true;
+					played.Add(top);
 					last = DateTime.Now;
 					top.BeginInvoke((Action)(() => {
 						busy = false;
@@ -73,6 +76,10 @@ namespace SK0541.Tests
 			};
 			timer.Start();
 			mFrmSK0541.Main();
+			// Mono finalizes what is left when the process ends: a dialog finalized after its owner's fonts crashes it
+			foreach (Form form in played.Where(f => ! f.IsDisposed)) {
+				Console.WriteLine("FAIL: " + form.GetType().Name + " left undisposed");
+			}
 			Console.WriteLine("ended");
 			return 0;
 		}
@@ -95,6 +102,14 @@ namespace SK0541.Tests
 		{
 			FieldInfo text = form.GetType().GetField("msgbox_text", Members);
 			return text == null ? null : (string)text.GetValue(form);
+		}
+
+		// Every value fits in its column
+		public static void AssertReadable(DataGridView grid)
+		{
+			foreach (DataGridViewCell cell in grid.Rows.Cast<DataGridViewRow>().SelectMany(r => r.Cells.Cast<DataGridViewCell>())) {
+				Assert.True(cell.OwningColumn.Width >= TextRenderer.MeasureText(cell.FormattedValue.ToString(), cell.InheritedStyle.Font).Width, cell.FormattedValue.ToString());
+			}
 		}
 
 		// A member of a form that the designer keeps internal or private

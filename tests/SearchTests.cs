@@ -39,6 +39,7 @@ namespace SK0541.Tests
 					Assert.Equal("駅前店", list.Rows[3]["店舗名"]);
 					Assert.Equal("鈴木一郎", list.Rows[3]["担当者名"]);
 					Assert.Equal("返品", list.Rows[2]["区分"]);
+					AssertReadable(f.mdgvList);
 					f.Close();
 				}),
 				On<mFrmプリント範囲>(f => f.subFkey_Press(11)),

@@ -13,6 +13,7 @@ namespace SK0541
 			StartPosition = FormStartPosition.CenterScreen;
 			Controls.Add(mdgvList);
 			mdgvList.CellDoubleClick += (sender, e) => subPick();
+			mdgvList.DataBindingComplete += (sender, e) => mdgvList.AutoResizeColumns();
 		}
 
 		// 選んだ行を答えに入れる

@@ -31,6 +31,7 @@ namespace FrmSK_DENP_DISP
 			StartPosition = FormStartPosition.CenterScreen;
 			KeyPreview = true;
 			Controls.Add(mdgvMeisai);
+			mdgvMeisai.DataBindingComplete += (sender, e) => mdgvMeisai.AutoResizeColumns();
 			Controls.Add(mlblHeader);
 			Controls.Add(mlblTotal);
 		}

@@ -1,4 +1,5 @@
 using System;
+using System.Collections.Generic;
 using System.Windows.Forms;
 
 namespace SK0541
@@ -7,10 +8,14 @@ namespace SK0541
 	// it leaves WM_CLOSE unanswered on a disabled form (the designer disables this hidden start form),
 	// and Application.Run never ends when the main form closes inside a modal dialog. So a close asked
 	// for while the criteria screen is up (FrmSK0541_Shown) is done once that handler has returned.
+	// Mono's MessageBox leaves its form undisposed and owned by the dialog it was shown over, none of
+	// the dialogs is disposed, and Mono finalizes every object when the program ends, in no set order:
+	// one finalized after its owner's fonts throws. So every form of the session is kept and disposed then.
 	public partial class mFrmSK0541
 	{
 		private bool mblnShown_Running;
 		private bool mblnClose_Pending;
+		private readonly List<Form> mlstForms = new List<Form>();
 
 		protected override void WndProc(ref Message m)
 		{
@@ -27,11 +32,23 @@ namespace SK0541
 
 		protected override void OnShown(EventArgs e)
 		{
+			Application.Idle += subForms_Keep;
 			mblnShown_Running = true;
 			base.OnShown(e);
 			mblnShown_Running = false;
+			Application.Idle -= subForms_Keep;
+			mlstForms.ForEach(objForm => objForm.Dispose());
 			if (mblnClose_Pending) {
 				Close();
+			}
+		}
+
+		private void subForms_Keep(object sender, EventArgs e)
+		{
+			foreach (Form objForm in Application.OpenForms) {
+				if (objForm != this && ! mlstForms.Contains(objForm)) {
+					mlstForms.Add(objForm);
+				}
 			}
 		}
 	}
