@@ -15,7 +15,7 @@ namespace SK0541
 	{
 		private bool mblnShown_Running;
 		private bool mblnClose_Pending;
-		private readonly List<Form> mlstForms = new List<Form>();
+		private readonly HashSet<Form> mhstForms = new HashSet<Form>();
 
 		protected override void WndProc(ref Message m)
 		{
@@ -37,7 +37,9 @@ namespace SK0541
 			base.OnShown(e);
 			mblnShown_Running = false;
 			Application.Idle -= subForms_Keep;
-			mlstForms.ForEach(objForm => objForm.Dispose());
+			foreach (Form objForm in mhstForms) {
+				objForm.Dispose();
+			}
 			if (mblnClose_Pending) {
 				Close();
 			}
@@ -46,8 +48,8 @@ namespace SK0541
 		private void subForms_Keep(object sender, EventArgs e)
 		{
 			foreach (Form objForm in Application.OpenForms) {
-				if (objForm != this && ! mlstForms.Contains(objForm)) {
-					mlstForms.Add(objForm);
+				if (objForm != this) {
+					mhstForms.Add(objForm);
 				}
 			}
 		}
