@@ -43,7 +43,7 @@ namespace SK0541.Tests
 					Assert.Equal("5002", f.txtCCD.Text);
 					f.btnExec.PerformClick();
 				}),
-				OnMessage("顧客番号の変更を行ってもよいですか？？？", "Yes"),
+				Ahead(OnMessage("顧客番号の変更を行ってもよいですか？？？", "Yes")),
 				On<mFrmプリント範囲>(f => f.subFkey_Press(1)),
 			};
 		}

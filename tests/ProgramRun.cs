@@ -17,6 +17,7 @@ namespace SK0541.Tests
 	{
 		public Func<Form, bool> When;
 		public Action<Form> Act;
+		public bool Ahead;
 	}
 
 	// The program reads its files beside Application.StartupPath, which Mono takes from the process's
@@ -48,6 +49,24 @@ namespace SK0541.Tests
 			bool busy = false;
 			List<Form> played = new List<Form>();
 			DateTime last = DateTime.Now;
+			Action<int, Form> play = null;
+			play = (done, form) => {
+				played.Add(form);
+				last = DateTime.Now;
+				try {
+					Assert.True(steps[done - 1].When(form), "step " + done + " on " + form.GetType().Name);
+					// The next step typed ahead: queued now, it is played in the loop that this step opens before that loop is ever idle
+					if (next < steps.Length && steps[next].Ahead) {
+						int ahead = ++next;
+						form.BeginInvoke((Action)(() => play(ahead, Application.OpenForms.Cast<Form>().Last())));
+					}
+					steps[done - 1].Act(form);
+					Console.WriteLine("step " + done + " done");
+				} catch (Exception ex) {
+					Console.WriteLine("FAIL at step " + done + ": " + ex);
+					Environment.Exit(1);
+				}
+			};
 			Timer timer = new Timer { Interval = 100 };
 			timer.Tick += (sender, e) => {
 				Form top = Application.OpenForms.Cast<Form>().LastOrDefault(f => f.Visible && f.Enabled && ! f.IsDisposed);
@@ -57,17 +76,9 @@ namespace SK0541.Tests
 				if (next < steps.Length && top != null && steps[next].When(top)) {
 					int done = ++next;
 					busy = true;
-					played.Add(top);
-					last = DateTime.Now;
 					top.BeginInvoke((Action)(() => {
 						busy = false;
-						try {
-							steps[done - 1].Act(top);
-							Console.WriteLine("step " + done + " done");
-						} catch (Exception ex) {
-							Console.WriteLine("FAIL at step " + done + ": " + ex);
-							Environment.Exit(1);
-						}
+						play(done, top);
 					}));
 				} else if ((DateTime.Now - last).TotalSeconds > 30) {
 					Console.WriteLine("FAIL: waited at step " + (next + 1) + " on " + (top == null ? "no form" : top.GetType().Name + " " + MessageText(top)));
@@ -96,6 +107,13 @@ namespace SK0541.Tests
 				When = f => (MessageText(f) ?? "").Contains(text),
 				Act = f => ((Button[])f.GetType().GetField("buttons", Members).GetValue(f)).First(b => b != null && b.Text == button).PerformClick()
 			};
+		}
+
+		// A step typed ahead of the form it answers, as a key pressed together with the one before
+		public static Step Ahead(Step step)
+		{
+			step.Ahead = true;
+			return step;
 		}
 
 		public static string MessageText(Form form)

@@ -10,8 +10,9 @@ namespace SK0541
 	// for while the criteria screen is up (FrmSK0541_Shown) is done once that handler has returned.
 	// Mono's MessageBox leaves its form undisposed and owned by the dialog it was shown over, none of
 	// the dialogs is disposed, and Mono finalizes every object when the program ends, in no set order:
-	// one finalized after its owner's fonts throws. So every form of the session is kept and disposed then.
-	public partial class mFrmSK0541
+	// one finalized after its owner's fonts throws. So every form of the session is kept and disposed then:
+	// noted as a message passes the filter, which Mono's loops (modal ones too) call for every message.
+	public partial class mFrmSK0541 : IMessageFilter
 	{
 		private bool mblnShown_Running;
 		private bool mblnClose_Pending;
@@ -32,11 +33,11 @@ namespace SK0541
 
 		protected override void OnShown(EventArgs e)
 		{
-			Application.Idle += subForms_Keep;
+			Application.AddMessageFilter(this);
 			mblnShown_Running = true;
 			base.OnShown(e);
 			mblnShown_Running = false;
-			Application.Idle -= subForms_Keep;
+			Application.RemoveMessageFilter(this);
 			foreach (Form objForm in mhstForms) {
 				objForm.Dispose();
 			}
@@ -45,13 +46,14 @@ namespace SK0541
 			}
 		}
 
-		private void subForms_Keep(object sender, EventArgs e)
+		public bool PreFilterMessage(ref Message m)
 		{
 			foreach (Form objForm in Application.OpenForms) {
 				if (objForm != this) {
 					mhstForms.Add(objForm);
 				}
 			}
+			return false;
 		}
 	}
 }
