@@ -43,7 +43,7 @@ namespace SK0541.Tests
 					Assert.Equal("5002", f.txtCCD.Text);
 					f.btnExec.PerformClick();
 				}),
-				Ahead(OnMessage("顧客番号の変更を行ってもよいですか？？？", "Yes")),
+				Ahead("顧客番号の変更を行ってもよいですか？？？", Keys.Enter),
 				On<mFrmプリント範囲>(f => f.subFkey_Press(1)),
 			};
 		}
@@ -66,8 +66,18 @@ namespace SK0541.Tests
 				On<Frm売上顧客変更実行>(f => Leave(f, "9999")),
 				OnMessage("顧客は登録されていません。", "OK"),
 				On<Frm売上顧客変更実行>(f => {
+					f.txtKYAKU.Text = "99999999999999999999";
+					f.btnCancel.Focus();
+				}),
+				OnMessage("顧客は登録されていません。", "OK"),
+				On<Frm売上顧客変更実行>(f => {
 					Leave(f, "1002");
 					Assert.Equal("6001", f.txtCCD.Text);
+					f.txtKYAKU.Text = "99999999999999999999";
+					f.btnExec.PerformClick();
+				}),
+				OnMessage("顧客は登録されていません。", "OK"),
+				On<Frm売上顧客変更実行>(f => {
 					Leave(f, "");
 					Assert.Equal("0", f.txtKYAKU.Text);
 					Assert.Equal("0", f.txtCCD.Text);
@@ -87,7 +97,7 @@ namespace SK0541.Tests
 		public void Change_RefusesSameAndUnknown_EmptiesToZero_AndReportsFailure()
 		{
 			ReloadRows();
-			Play(typeof(ChangeTests), nameof(SameUnknownEmptyAndFailure), 10);
+			Play(typeof(ChangeTests), nameof(SameUnknownEmptyAndFailure), 14);
 			Assert.Contains("SK0541,伝票店舗 : 1,伝票日付 : " + DateTime.Now.ToString("yyyy/MM/dd") + ",伝票レジ : 1,伝票番号 : 101,旧顧客番号 : 0,新顧客番号 : 1002,新カード番号 : 6001,,登録に失敗しました。", Log("ERR_LOG"));
 		}
 

@@ -109,11 +109,19 @@ namespace SK0541.Tests
 			};
 		}
 
-		// A step typed ahead of the form it answers, as a key pressed together with the one before
-		public static Step Ahead(Step step)
+		// A message box answered by a key typed ahead of it, as pressed together with the key before. Mono's
+		// loop hands a real key to the focused control as a message, past the message filters: so is this one
+		public static Step Ahead(string text, Keys key)
 		{
-			step.Ahead = true;
-			return step;
+			Type xplat = typeof(Form).Assembly.GetType("System.Windows.Forms.XplatUI");
+			Type msg = typeof(Form).Assembly.GetType("System.Windows.Forms.Msg");
+			MethodInfo post = xplat.GetMethod("PostMessage", BindingFlags.Static | BindingFlags.NonPublic | BindingFlags.Public, null, new[] { typeof(IntPtr), msg, typeof(IntPtr), typeof(IntPtr) }, null);
+			const int WM_KEYDOWN = 0x0100;
+			return new Step {
+				Ahead = true,
+				When = f => (MessageText(f) ?? "").Contains(text),
+				Act = f => post.Invoke(null, new object[] { f.ActiveControl.Handle, Enum.ToObject(msg, WM_KEYDOWN), (IntPtr)(int)key, IntPtr.Zero })
+			};
 		}
 
 		public static string MessageText(Form form)

@@ -149,6 +149,13 @@ namespace SK0541
 		public void sub実行処理()
 		{
 
+			long lw顧客番号;
+			if (long.TryParse(txtKYAKU.Text, out lw顧客番号) == false)
+			{
+				Interaction.MsgBox("顧客は登録されていません。");
+				txtKYAKU.Focus();
+				return;
+			}
 			if (Conversions.ToLong(lblKYAKU.Text) == Conversions.ToLong(txtKYAKU.Text))
 			{
 				Interaction.MsgBox("(旧顧客コード)と(新顧客コード)が同じです。変更はできません。");
@@ -291,8 +298,12 @@ namespace SK0541
 				}
 
 				long lw顧客番号;
-				lw顧客番号 = Conversions.ToLong(txtKYAKU.Text);
-				if (lw顧客番号 == 0)
+				if (long.TryParse(txtKYAKU.Text, out lw顧客番号) == false)
+				{
+					Interaction.MsgBox("顧客は登録されていません。");
+					txtKYAKU.Focus();
+				}
+				else if (lw顧客番号 == 0)
 				{
 					txtCCD.Text = "0";
 					lblNewKYAKU_NM.Text = "";

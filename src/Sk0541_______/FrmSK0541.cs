@@ -782,12 +782,13 @@ namespace SK0541
 		public int FncSQL_DataTable_EXEC(string strSQL, ref System.Data.DataTable dtbTable)
 		{
             dtbTable.Clear();
+            System.Data.OracleClient.OracleDataReader dr = null;
 
             try{
 				mcmdMate.CommandText = strSQL;
 				mcmdMate.Connection = ModSK0541_Main.mcnnMate;
 				
-				System.Data.OracleClient.OracleDataReader dr = mcmdMate.ExecuteReader();
+				dr = mcmdMate.ExecuteReader();
 				dtbTable.Clear();
 				dtbTable.Load(dr, System.Data.LoadOption.OverwriteChanges);
 				
@@ -795,6 +796,9 @@ namespace SK0541
 				
 			} catch (Exception) {
 				
+				if (dr != null) {
+					dr.Close();
+				}
 				ModSK0541_Main.gobjCommDB.psbログ出力ERR(ModSK0541_Main.gstrPGMID, strSQL, null);
 				return -1;
 			}
