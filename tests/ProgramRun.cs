@@ -20,6 +20,26 @@ namespace SK0541.Tests
 		public bool Ahead;
 	}
 
+	// The forms that were open as some message passed the loop. A user acts on a form only after messages
+	// for it (its paint among them) have passed, and the program's own filter notes it then; Mono runs
+	// timers and BeginInvoke with no message, so a step waits for the form to be seen.
+	public sealed class FormsSeen : IMessageFilter
+	{
+		public readonly HashSet<Form> Forms = new HashSet<Form>();
+
+		// A dialog closed whose loop has not yet returned to the code that showed it: Mono may run a timer there
+		public bool Closing
+		{
+			get { return Forms.Any(f => f.Modal && ! Application.OpenForms.Cast<Form>().Contains(f)); }
+		}
+
+		public bool PreFilterMessage(ref Message m)
+		{
+			Forms.UnionWith(Application.OpenForms.Cast<Form>());
+			return false;
+		}
+	}
+
 	// The program reads its files beside Application.StartupPath, which Mono takes from the process's
 	// command line. So each run is a process of this assembly started from its own folder: it plays
 	// the scenario's steps as their forms come up while SK0541's own Main runs, and reports each step.
@@ -48,6 +68,8 @@ namespace SK0541.Tests
 			int next = 0;
 			bool busy = false;
 			List<Form> played = new List<Form>();
+			FormsSeen seen = new FormsSeen();
+			Application.AddMessageFilter(seen);
 			DateTime last = DateTime.Now;
 			Action<int, Form> play = null;
 			play = (done, form) => {
@@ -73,7 +95,7 @@ namespace SK0541.Tests
 				if (busy) {
 					return;
 				}
-				if (next < steps.Length && top != null && steps[next].When(top)) {
+				if (next < steps.Length && top != null && seen.Forms.Contains(top) && ! seen.Closing && steps[next].When(top)) {
 					int done = ++next;
 					busy = true;
 					top.BeginInvoke((Action)(() => {
