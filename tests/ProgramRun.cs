@@ -139,11 +139,10 @@ namespace SK0541.Tests
 			Type msg = typeof(Form).Assembly.GetType("System.Windows.Forms.Msg");
 			MethodInfo post = xplat.GetMethod("PostMessage", BindingFlags.Static | BindingFlags.NonPublic | BindingFlags.Public, null, new[] { typeof(IntPtr), msg, typeof(IntPtr), typeof(IntPtr) }, null);
 			const int WM_KEYDOWN = 0x0100;
-			return new Step {
-				Ahead = true,
-				When = f => (MessageText(f) ?? "").Contains(text),
-				Act = f => post.Invoke(null, new object[] { f.ActiveControl.Handle, Enum.ToObject(msg, WM_KEYDOWN), (IntPtr)(int)key, IntPtr.Zero })
-			};
+			Step step = OnMessage(text, null);
+			step.Ahead = true;
+			step.Act = f => post.Invoke(null, new object[] { f.ActiveControl.Handle, Enum.ToObject(msg, WM_KEYDOWN), (IntPtr)(int)key, IntPtr.Zero });
+			return step;
 		}
 
 		public static string MessageText(Form form)
