@@ -50,7 +50,7 @@ namespace SK0541
             // 
             this.AutoScaleDimensions = new System.Drawing.SizeF(6F, 12F);
             this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
-            this.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(224)))), ((int)(((byte)(224)))), ((int)(((byte)(224)))));
+            this.BackColor = System.Drawing.Color.FromArgb(224, 224, 224);
             this.ClientSize = new System.Drawing.Size(115, 26);
             this.ControlBox = false;
             this.Controls.Add(this.MultiRowSheet1);

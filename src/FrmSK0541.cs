@@ -1169,7 +1169,7 @@ namespace SK0541
             const int Ti3 = 3;
             const int Ti4 = 4;
             const int Ti5 = 5;
-            switch ((int)e)
+            switch (e)
             {
                 case Ti1:
 					break;
@@ -1220,7 +1220,7 @@ namespace SK0541
             const int Ti3 = 3;
             const int Ti4 = 4;
             const int Ti5 = 5;
-            switch ((int)e)
+            switch (e)
 			{
                 case Ti1:
 					break;

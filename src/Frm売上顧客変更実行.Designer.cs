@@ -1,7 +1,6 @@
 using System.Drawing;
 using System.Windows.Forms;
 using Microsoft.VisualBasic;
-using Microsoft.VisualBasic.CompilerServices;
 using NnsTextBox;
 namespace SK0541
 {
@@ -260,7 +259,7 @@ namespace SK0541
 			//TextBox1
 			//
 			TextBox1.BackColor = System.Drawing.Color.Blue;
-			TextBox1.Font = new System.Drawing.Font("ＭＳ ゴシック", 20.25f, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, Conversions.ToByte(128));
+			TextBox1.Font = new System.Drawing.Font("ＭＳ ゴシック", 20.25f, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, 128);
 			TextBox1.ForeColor = System.Drawing.Color.White;
 			TextBox1.Location = new System.Drawing.Point(104, 8);
 			TextBox1.Name = "TextBox1";
@@ -272,7 +271,7 @@ namespace SK0541
 			//
 			//Label2
 			//
-			Label2.Font = new System.Drawing.Font("MS UI Gothic", 9f, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, Conversions.ToByte(128));
+			Label2.Font = new System.Drawing.Font("MS UI Gothic", 9f, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, 128);
 			Label2.Location = new System.Drawing.Point(20, 124);
 			Label2.Name = "Label2";
 			Label2.Size = new System.Drawing.Size(76, 20);
@@ -283,7 +282,7 @@ namespace SK0541
 			//lblTENPO
 			//
 			lblTENPO.BackColor = System.Drawing.Color.White;
-			lblTENPO.Font = new System.Drawing.Font("MS UI Gothic", 9f, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, Conversions.ToByte(128));
+			lblTENPO.Font = new System.Drawing.Font("MS UI Gothic", 9f, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, 128);
 			lblTENPO.Location = new System.Drawing.Point(96, 124);
 			lblTENPO.Name = "lblTENPO";
 			lblTENPO.Size = new System.Drawing.Size(102, 20);
@@ -305,7 +304,7 @@ namespace SK0541
 			//lblS_Date
 			//
 			lblS_Date.BackColor = System.Drawing.Color.White;
-			lblS_Date.Font = new System.Drawing.Font("MS UI Gothic", 9f, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, Conversions.ToByte(128));
+			lblS_Date.Font = new System.Drawing.Font("MS UI Gothic", 9f, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, 128);
 			lblS_Date.Location = new System.Drawing.Point(96, 148);
 			lblS_Date.Name = "lblS_Date";
 			lblS_Date.Size = new System.Drawing.Size(102, 20);
@@ -315,7 +314,7 @@ namespace SK0541
 			//
 			//Label6
 			//
-			Label6.Font = new System.Drawing.Font("MS UI Gothic", 9f, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, Conversions.ToByte(128));
+			Label6.Font = new System.Drawing.Font("MS UI Gothic", 9f, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, 128);
 			Label6.Location = new System.Drawing.Point(20, 148);
 			Label6.Name = "Label6";
 			Label6.Size = new System.Drawing.Size(76, 20);
@@ -337,7 +336,7 @@ namespace SK0541
 			//lblREGNO
 			//
 			lblREGNO.BackColor = System.Drawing.Color.White;
-			lblREGNO.Font = new System.Drawing.Font("MS UI Gothic", 9f, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, Conversions.ToByte(128));
+			lblREGNO.Font = new System.Drawing.Font("MS UI Gothic", 9f, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, 128);
 			lblREGNO.Location = new System.Drawing.Point(96, 172);
 			lblREGNO.Name = "lblREGNO";
 			lblREGNO.Size = new System.Drawing.Size(102, 20);
@@ -347,7 +346,7 @@ namespace SK0541
 			//
 			//Label5
 			//
-			Label5.Font = new System.Drawing.Font("MS UI Gothic", 9f, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, Conversions.ToByte(128));
+			Label5.Font = new System.Drawing.Font("MS UI Gothic", 9f, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, 128);
 			Label5.Location = new System.Drawing.Point(20, 172);
 			Label5.Name = "Label5";
 			Label5.Size = new System.Drawing.Size(76, 20);
@@ -358,7 +357,7 @@ namespace SK0541
 			//lblKUBN
 			//
 			lblKUBN.BackColor = System.Drawing.Color.White;
-			lblKUBN.Font = new System.Drawing.Font("MS UI Gothic", 9f, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, Conversions.ToByte(128));
+			lblKUBN.Font = new System.Drawing.Font("MS UI Gothic", 9f, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, 128);
 			lblKUBN.Location = new System.Drawing.Point(96, 100);
 			lblKUBN.Name = "lblKUBN";
 			lblKUBN.Size = new System.Drawing.Size(102, 20);
@@ -380,7 +379,7 @@ namespace SK0541
 			//lblTANTO
 			//
 			lblTANTO.BackColor = System.Drawing.Color.White;
-			lblTANTO.Font = new System.Drawing.Font("MS UI Gothic", 9f, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, Conversions.ToByte(128));
+			lblTANTO.Font = new System.Drawing.Font("MS UI Gothic", 9f, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, 128);
 			lblTANTO.Location = new System.Drawing.Point(96, 196);
 			lblTANTO.Name = "lblTANTO";
 			lblTANTO.Size = new System.Drawing.Size(102, 20);
@@ -390,7 +389,7 @@ namespace SK0541
 			//
 			//Label8
 			//
-			Label8.Font = new System.Drawing.Font("MS UI Gothic", 9f, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, Conversions.ToByte(128));
+			Label8.Font = new System.Drawing.Font("MS UI Gothic", 9f, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, 128);
 			Label8.Location = new System.Drawing.Point(20, 196);
 			Label8.Name = "Label8";
 			Label8.Size = new System.Drawing.Size(76, 20);
@@ -401,7 +400,7 @@ namespace SK0541
 			//lblDENP
 			//
 			lblDENP.BackColor = System.Drawing.Color.White;
-			lblDENP.Font = new System.Drawing.Font("MS UI Gothic", 9f, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, Conversions.ToByte(128));
+			lblDENP.Font = new System.Drawing.Font("MS UI Gothic", 9f, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, 128);
 			lblDENP.Location = new System.Drawing.Point(96, 220);
 			lblDENP.Name = "lblDENP";
 			lblDENP.Size = new System.Drawing.Size(102, 20);
@@ -411,7 +410,7 @@ namespace SK0541
 			//
 			//Label9
 			//
-			Label9.Font = new System.Drawing.Font("MS UI Gothic", 9f, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, Conversions.ToByte(128));
+			Label9.Font = new System.Drawing.Font("MS UI Gothic", 9f, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, 128);
 			Label9.Location = new System.Drawing.Point(20, 220);
 			Label9.Name = "Label9";
 			Label9.Size = new System.Drawing.Size(76, 20);
@@ -439,7 +438,7 @@ namespace SK0541
 			//
 			lblKYAKU_NM.AutoEllipsis = true;
 			lblKYAKU_NM.BackColor = System.Drawing.Color.FromArgb(192, 255, 255);
-			lblKYAKU_NM.Font = new System.Drawing.Font("MS UI Gothic", 14.25f, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, Conversions.ToByte(128));
+			lblKYAKU_NM.Font = new System.Drawing.Font("MS UI Gothic", 14.25f, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, 128);
 			lblKYAKU_NM.ForeColor = System.Drawing.Color.FromArgb(0, 0, 192);
 			lblKYAKU_NM.Location = new System.Drawing.Point(130, 228);
 			lblKYAKU_NM.Name = "lblKYAKU_NM";
@@ -451,7 +450,7 @@ namespace SK0541
 			//lblKYAKU
 			//
 			lblKYAKU.BackColor = System.Drawing.SystemColors.ButtonHighlight;
-			lblKYAKU.Font = new System.Drawing.Font("MS UI Gothic", 14.25f, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, Conversions.ToByte(128));
+			lblKYAKU.Font = new System.Drawing.Font("MS UI Gothic", 14.25f, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, 128);
 			lblKYAKU.ForeColor = System.Drawing.Color.FromArgb(0, 0, 192);
 			lblKYAKU.Location = new System.Drawing.Point(130, 200);
 			lblKYAKU.Name = "lblKYAKU";
@@ -462,7 +461,7 @@ namespace SK0541
 			//
 			//Label4
 			//
-			Label4.Font = new System.Drawing.Font("MS UI Gothic", 14.25f, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, Conversions.ToByte(128));
+			Label4.Font = new System.Drawing.Font("MS UI Gothic", 14.25f, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, 128);
 			Label4.ForeColor = System.Drawing.Color.FromArgb(0, 0, 192);
 			Label4.Location = new System.Drawing.Point(4, 200);
 			Label4.Name = "Label4";
@@ -473,7 +472,7 @@ namespace SK0541
 			//
 			//Label3
 			//
-			Label3.Font = new System.Drawing.Font("MS UI Gothic", 14.25f, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, Conversions.ToByte(128));
+			Label3.Font = new System.Drawing.Font("MS UI Gothic", 14.25f, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, 128);
 			Label3.Location = new System.Drawing.Point(14, 10);
 			Label3.Name = "Label3";
 			Label3.Size = new System.Drawing.Size(178, 28);
@@ -483,7 +482,7 @@ namespace SK0541
 			//
 			//Label7
 			//
-			Label7.Font = new System.Drawing.Font("MS UI Gothic", 9f, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, Conversions.ToByte(128));
+			Label7.Font = new System.Drawing.Font("MS UI Gothic", 9f, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, 128);
 			Label7.Location = new System.Drawing.Point(20, 100);
 			Label7.Name = "Label7";
 			Label7.Size = new System.Drawing.Size(76, 20);
@@ -505,7 +504,7 @@ namespace SK0541
 			//
 			//txtKYAKU
 			//
-			txtKYAKU.Font = new System.Drawing.Font("MS UI Gothic", 14.25f, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, Conversions.ToByte(128));
+			txtKYAKU.Font = new System.Drawing.Font("MS UI Gothic", 14.25f, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, 128);
 			txtKYAKU.ForeColor = System.Drawing.Color.Red;
 			txtKYAKU.Location = new System.Drawing.Point(130, 4);
 			txtKYAKU.Name = "txtKYAKU";
@@ -516,8 +515,8 @@ namespace SK0541
 			txtKYAKU.NnsExitCheck = true;
 			txtKYAKU.NnsFormat = "";
 			txtKYAKU.NnsMaxByte = 32767;
-			txtKYAKU.NnsMaxValue = Conversions.ToDecimal("9999999999999");
-			txtKYAKU.NnsMinValue = Conversions.ToDecimal(0);
+			txtKYAKU.NnsMaxValue = 9999999999999m;
+			txtKYAKU.NnsMinValue = 0;
 			txtKYAKU.NnsMode = NnsTextBox.NnsTextBox.USE_MODE.Numeric;
 			txtKYAKU.NnsMsg = "";
 			txtKYAKU.NnsNextFocus = true;
@@ -533,7 +532,7 @@ namespace SK0541
 			//
 			lblNewKYAKU_NM.AutoEllipsis = true;
 			lblNewKYAKU_NM.BackColor = System.Drawing.Color.FromArgb(192, 255, 255);
-			lblNewKYAKU_NM.Font = new System.Drawing.Font("MS UI Gothic", 14.25f, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, Conversions.ToByte(128));
+			lblNewKYAKU_NM.Font = new System.Drawing.Font("MS UI Gothic", 14.25f, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, 128);
 			lblNewKYAKU_NM.ForeColor = System.Drawing.Color.Red;
 			lblNewKYAKU_NM.Location = new System.Drawing.Point(130, 32);
 			lblNewKYAKU_NM.Name = "lblNewKYAKU_NM";
@@ -544,7 +543,7 @@ namespace SK0541
 			//
 			//lblNewKyaku
 			//
-			lblNewKyaku.Font = new System.Drawing.Font("MS UI Gothic", 14.25f, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, Conversions.ToByte(128));
+			lblNewKyaku.Font = new System.Drawing.Font("MS UI Gothic", 14.25f, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, 128);
 			lblNewKyaku.ForeColor = System.Drawing.Color.Red;
 			lblNewKyaku.Location = new System.Drawing.Point(2, 4);
 			lblNewKyaku.Name = "lblNewKyaku";
@@ -556,7 +555,7 @@ namespace SK0541
 			//btnExec
 			//
 			btnExec.BackColor = System.Drawing.SystemColors.ButtonHighlight;
-			btnExec.Font = new System.Drawing.Font("MS UI Gothic", 11.25f, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, Conversions.ToByte(128));
+			btnExec.Font = new System.Drawing.Font("MS UI Gothic", 11.25f, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, 128);
 			btnExec.Location = new System.Drawing.Point(430, 422);
 			btnExec.Name = "btnExec";
 			btnExec.Size = new System.Drawing.Size(72, 28);
@@ -567,7 +566,7 @@ namespace SK0541
 			//btnExit
 			//
 			btnExit.BackColor = System.Drawing.Color.FromArgb(255, 128, 128);
-			btnExit.Font = new System.Drawing.Font("MS UI Gothic", 11.25f, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, Conversions.ToByte(128));
+			btnExit.Font = new System.Drawing.Font("MS UI Gothic", 11.25f, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, 128);
 			btnExit.Location = new System.Drawing.Point(12, 422);
 			btnExit.Name = "btnExit";
 			btnExit.Size = new System.Drawing.Size(72, 28);
@@ -578,7 +577,7 @@ namespace SK0541
 			//btnCancel
 			//
 			btnCancel.BackColor = System.Drawing.Color.FromArgb(255, 192, 192);
-			btnCancel.Font = new System.Drawing.Font("MS UI Gothic", 11.25f, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, Conversions.ToByte(128));
+			btnCancel.Font = new System.Drawing.Font("MS UI Gothic", 11.25f, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, 128);
 			btnCancel.ForeColor = System.Drawing.Color.Red;
 			btnCancel.Location = new System.Drawing.Point(102, 422);
 			btnCancel.Name = "btnCancel";
@@ -590,7 +589,7 @@ namespace SK0541
 			//btnMEISAI
 			//
 			btnMEISAI.BackColor = System.Drawing.Color.FromArgb(255, 255, 192);
-			btnMEISAI.Font = new System.Drawing.Font("MS UI Gothic", 11.25f, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, Conversions.ToByte(128));
+			btnMEISAI.Font = new System.Drawing.Font("MS UI Gothic", 11.25f, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, 128);
 			btnMEISAI.ForeColor = System.Drawing.Color.Green;
 			btnMEISAI.Location = new System.Drawing.Point(344, 422);
 			btnMEISAI.Name = "btnMEISAI";
@@ -604,7 +603,7 @@ namespace SK0541
 			Label10.BackColor = System.Drawing.Color.FromArgb(192, 192, 255);
 			Label10.BorderStyle = System.Windows.Forms.BorderStyle.Fixed3D;
 			Label10.FlatStyle = System.Windows.Forms.FlatStyle.Popup;
-			Label10.Font = new System.Drawing.Font("MS UI Gothic", 11.25f, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, Conversions.ToByte(128));
+			Label10.Font = new System.Drawing.Font("MS UI Gothic", 11.25f, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, 128);
 			Label10.ForeColor = System.Drawing.SystemColors.ControlDark;
 			Label10.Location = new System.Drawing.Point(12, 402);
 			Label10.Name = "Label10";
@@ -617,7 +616,7 @@ namespace SK0541
 			Label11.BackColor = System.Drawing.Color.FromArgb(192, 192, 255);
 			Label11.BorderStyle = System.Windows.Forms.BorderStyle.Fixed3D;
 			Label11.FlatStyle = System.Windows.Forms.FlatStyle.Popup;
-			Label11.Font = new System.Drawing.Font("MS UI Gothic", 11.25f, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, Conversions.ToByte(128));
+			Label11.Font = new System.Drawing.Font("MS UI Gothic", 11.25f, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, 128);
 			Label11.ForeColor = System.Drawing.SystemColors.ControlDark;
 			Label11.Location = new System.Drawing.Point(102, 402);
 			Label11.Name = "Label11";
@@ -630,7 +629,7 @@ namespace SK0541
 			Label13.BackColor = System.Drawing.Color.FromArgb(192, 192, 255);
 			Label13.BorderStyle = System.Windows.Forms.BorderStyle.Fixed3D;
 			Label13.FlatStyle = System.Windows.Forms.FlatStyle.Popup;
-			Label13.Font = new System.Drawing.Font("MS UI Gothic", 11.25f, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, Conversions.ToByte(128));
+			Label13.Font = new System.Drawing.Font("MS UI Gothic", 11.25f, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, 128);
 			Label13.ForeColor = System.Drawing.SystemColors.ControlDark;
 			Label13.Location = new System.Drawing.Point(344, 402);
 			Label13.Name = "Label13";
@@ -643,7 +642,7 @@ namespace SK0541
 			Label14.BackColor = System.Drawing.Color.FromArgb(192, 192, 255);
 			Label14.BorderStyle = System.Windows.Forms.BorderStyle.Fixed3D;
 			Label14.FlatStyle = System.Windows.Forms.FlatStyle.Popup;
-			Label14.Font = new System.Drawing.Font("MS UI Gothic", 11.25f, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, Conversions.ToByte(128));
+			Label14.Font = new System.Drawing.Font("MS UI Gothic", 11.25f, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, 128);
 			Label14.ForeColor = System.Drawing.SystemColors.ControlDark;
 			Label14.Location = new System.Drawing.Point(430, 402);
 			Label14.Name = "Label14";
@@ -662,7 +661,7 @@ namespace SK0541
 			//
 			//txtCCD
 			//
-			txtCCD.Font = new System.Drawing.Font("MS UI Gothic", 14.25f, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, Conversions.ToByte(128));
+			txtCCD.Font = new System.Drawing.Font("MS UI Gothic", 14.25f, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, 128);
 			txtCCD.ForeColor = System.Drawing.Color.Red;
 			txtCCD.Location = new System.Drawing.Point(290, 4);
 			txtCCD.Name = "txtCCD";
@@ -673,8 +672,8 @@ namespace SK0541
 			txtCCD.NnsExitCheck = true;
 			txtCCD.NnsFormat = "";
 			txtCCD.NnsMaxByte = 32767;
-			txtCCD.NnsMaxValue = Conversions.ToDecimal("9999999999999");
-			txtCCD.NnsMinValue = Conversions.ToDecimal(0);
+			txtCCD.NnsMaxValue = 9999999999999m;
+			txtCCD.NnsMinValue = 0;
 			txtCCD.NnsMode = NnsTextBox.NnsTextBox.USE_MODE.Numeric;
 			txtCCD.NnsMsg = "";
 			txtCCD.NnsNextFocus = true;
@@ -691,7 +690,7 @@ namespace SK0541
 			//lblCCD
 			//
 			lblCCD.BackColor = System.Drawing.SystemColors.ButtonHighlight;
-			lblCCD.Font = new System.Drawing.Font("MS UI Gothic", 14.25f, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, Conversions.ToByte(128));
+			lblCCD.Font = new System.Drawing.Font("MS UI Gothic", 14.25f, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, 128);
 			lblCCD.ForeColor = System.Drawing.Color.FromArgb(0, 0, 192);
 			lblCCD.Location = new System.Drawing.Point(292, 200);
 			lblCCD.Name = "lblCCD";

@@ -94,9 +94,6 @@ namespace Microsoft.VisualBasic.CompilerServices
 
 		public static int ToInteger(string Value) { return (int)Math.Round(fncToNumber(Value), MidpointRounding.ToEven); }
 		public static long ToLong(string Value) { return (long)Math.Round(fncToNumber(Value), MidpointRounding.ToEven); }
-		public static decimal ToDecimal(string Value) { return fncToNumber(Value); }
-		public static decimal ToDecimal(object Value) { return Value is string ? fncToNumber((string)Value) : Convert.ToDecimal(Value); }
-		public static byte ToByte(object Value) { return Convert.ToByte(Value); }
 
 		public static bool ToBoolean(string Value)
 		{
