@@ -228,16 +228,12 @@ namespace SK0541
 			
 			ModSK0541_Main.gFrmプリント範囲.mstr画面定義_File = mstr画面定義_File;
 			
-			ModSK0541_Main.gFrmプリント範囲.gudtCommandData = new Frmプリント範囲.mFrmプリント範囲.Command項目[ModSK0541_Main.gudtCommandData.Length + 1];
 			ModSK0541_Main.gFrmプリント範囲.gudtCommandData = ModSK0541_Main.gudtCommandData;
 			
-			ModSK0541_Main.gFrmプリント範囲.gudtチェックボックス項目Data = new Frmプリント範囲.mFrmプリント範囲.チェックボックス項目[ModSK0541_Main.gudtチェックボックス項目Data.Length + 1];
 			ModSK0541_Main.gFrmプリント範囲.gudtチェックボックス項目Data = ModSK0541_Main.gudtチェックボックス項目Data;
 			
-			ModSK0541_Main.gFrmプリント範囲.gudtラジオボックス項目Data = new Frmプリント範囲.mFrmプリント範囲.チェックボックス項目[ModSK0541_Main.gudtラジオボックス項目Data.Length + 1];
 			ModSK0541_Main.gFrmプリント範囲.gudtラジオボックス項目Data = ModSK0541_Main.gudtラジオボックス項目Data;
 			
-			ModSK0541_Main.gFrmプリント範囲.gudt項目Data = new Frmプリント範囲.mFrmプリント範囲.項目[ModSK0541_Main.gudt項目Data.Length + 1];
 			ModSK0541_Main.gFrmプリント範囲.gudt項目Data = ModSK0541_Main.gudt項目Data;
 			
 			ModSK0541_Main.gHeaderTitle = ModSK0541_Main.gudt項目Data[0].mstrMemo1.TrimEnd();
@@ -573,10 +569,8 @@ namespace SK0541
                 }
             }
         }
-        private void sub帳票ヘッダー項目定義変換処理(string[] strData, int intI)
+        private void sub帳票ヘッダー項目定義変換処理(string[] strData, int intCnt)
         {
-			int intCnt = intI;
-
 			ModSK0541_Main.gudt帳票ヘッダー項目Data[intCnt].mstrHeaderNm1 = strData[1];
 			ModSK0541_Main.gudt帳票ヘッダー項目Data[intCnt].mstrHeaderNm2 = strData[2];
 			ModSK0541_Main.gudt帳票ヘッダー項目Data[intCnt].mstrHeaderNm3 = strData[3];
@@ -610,10 +604,8 @@ namespace SK0541
 		
 		}
 
-		private void subチェックボックス定義変換処理(string[] strData, int intI)
+		private void subチェックボックス定義変換処理(string[] strData, int intCnt)
 		{
-			int intCnt = intI;
-			
 			ModSK0541_Main.gudtチェックボックス項目Data[intCnt].mintFlag = Conversions.ToInteger(strData[1]);
 			ModSK0541_Main.gudtチェックボックス項目Data[intCnt].mstrGbxNm = strData[2];
 			ModSK0541_Main.gudtチェックボックス項目Data[intCnt].mintLocationX = Conversions.ToInteger(strData[3]);
@@ -652,10 +644,8 @@ namespace SK0541
 			ModSK0541_Main.gudtチェックボックス項目Data[intCnt].mstrchkNm6 = strData[30];
 		}
 		
-		private void subラジオボックス定義変換処理(string[] strData, int intI)
+		private void subラジオボックス定義変換処理(string[] strData, int intCnt)
 		{
-			int intCnt = intI;
-			
 			ModSK0541_Main.gudtラジオボックス項目Data[intCnt].mintFlag = Conversions.ToInteger(strData[1]);
 			ModSK0541_Main.gudtラジオボックス項目Data[intCnt].mstrGbxNm = strData[2];
 			ModSK0541_Main.gudtラジオボックス項目Data[intCnt].mintLocationX = Conversions.ToInteger(strData[3]);
@@ -695,10 +685,8 @@ namespace SK0541
 		}
 		
 
-		private void sub各項目定義変換処理(string[] strData, int intI)
+		private void sub各項目定義変換処理(string[] strData, int intCnt)
 		{
-			int intCnt = intI;
-			
 			ModSK0541_Main.gudt項目Data[intCnt].mstrName = strData[1];
 			ModSK0541_Main.gudt項目Data[intCnt].mintFlag = Conversions.ToInteger(strData[2]);
 			ModSK0541_Main.gudt項目Data[intCnt].mintKey = Conversions.ToInteger(strData[3]);
@@ -718,7 +706,7 @@ namespace SK0541
 				ModSK0541_Main.gudt項目Data[intCnt].mintToTxtFlag = 0;
 			}
 			
-			if (intI == 16) {
+			if (intCnt == 16) {
 				ModSK0541_Main.gudt項目Data[intCnt].mstrInitFrom = strData[13].Trim();
 				ModSK0541_Main.gudt項目Data[intCnt].mstrInitTo = strData[14].Trim();
 			} else {
@@ -867,8 +855,6 @@ namespace SK0541
 		}
 		private bool fnc実行条件チェック()
 		{
-			bool fnc実行条件チェック = true;
-			
 			Frmプリント範囲.mFrmプリント範囲 objFM = ModSK0541_Main.gFrmプリント範囲;
 			
 			if (objFM.mblnERR_On) {
@@ -876,12 +862,11 @@ namespace SK0541
 					ModSK0541_Main.gFrmプリント範囲.CntFP.mcntFPstrMsg = ModSK0541_Main.gobjCommDB.mstrMsg_1;
 				}
 				objFM.CntFP.cntsubFP_Disp(5);
-				fnc実行条件チェック = false;
-				return fnc実行条件チェック;
+				return false;
 			}
 			
 			objFM = null;
-			return fnc実行条件チェック;
+			return true;
 		}
 
 
@@ -1183,10 +1168,6 @@ namespace SK0541
 					break;
 				
             }
-			
-			Frmプリント範囲.mFrmプリント範囲 fobjFM = ModSK0541_Main.gFrmプリント範囲;
-			
-			fobjFM = null;
 		}
 		
 		public void gFrmプリント範囲_ShownGo()

@@ -250,8 +250,7 @@ namespace SK0541
 
 		private void txtKYAKU_KeyDown(object eventSender, System.Windows.Forms.KeyEventArgs eventArgs)
 		{
-			var KeyCode = eventArgs.KeyCode;
-			if (KeyCode == System.Windows.Forms.Keys.Home)
+			if (eventArgs.KeyCode == System.Windows.Forms.Keys.Home)
 			{
 				subKYAKU_Home_GET();
 			}
@@ -291,9 +290,7 @@ namespace SK0541
 			{
 				if (txtKYAKU.Text == "")
 				{
-					long lng顧客番号;
-					lng顧客番号 = 0;
-					txtKYAKU.Text = Strings.Format(lng顧客番号, "#0");
+					txtKYAKU.Text = "0";
 					lblNewKYAKU_NM.Text = "";
 				}
 
