@@ -147,7 +147,7 @@ namespace SK0541
 			ModSK0541_Main.gintIni端末 = Conversions.ToInteger(ModSK0541_Main.gobjCommDB.Xml初期設定.Xml端末);
 			ModSK0541_Main.gstrIni端末名称 = ModSK0541_Main.gobjCommDB.Xml初期設定.Xml端末名称;
 			ModSK0541_Main.glngIni担当者 = Conversions.ToLong(ModSK0541_Main.gobjCommDB.Xml初期設定.Xml担当者);
-			ModSK0541_Main.gintInt複数起動 = Conversions.ToInteger(ModSK0541_Main.gobjCommDB.Xml初期設定.Xml複数起動);
+			ModSK0541_Main.gintIni複数起動 = Conversions.ToInteger(ModSK0541_Main.gobjCommDB.Xml初期設定.Xml複数起動);
 			ModSK0541_Main.gstrIniオラクル = ModSK0541_Main.gobjCommDB.Xml初期設定.Xmlオラクル;
 			ModSK0541_Main.gstrIniCSV_READ_PATH = ModSK0541_Main.gobjCommDB.Xml初期設定.XmlCSV_READ_PATH;
 			ModSK0541_Main.gstrIniCSV_READ_PATHLast = ModSK0541_Main.gobjCommDB.Xml初期設定.XmlCSV_READ_PATHLast;
@@ -340,14 +340,14 @@ namespace SK0541
 			const int mCMB_RBN2 = 2;
 			
 			if (ModSK0541_Main.gFrmプリント範囲.gudtラジオボックス項目Data[mCMB_RBN2].mintFlag == 1) {
-				if (string.IsNullOrEmpty(ModSK0541_Main.gudtCommandData[1].mstrConnand)) {
+				if (string.IsNullOrEmpty(ModSK0541_Main.gudtCommandData[1].mstrCommand)) {
 					ModSK0541_Main.gFrmプリント範囲.gudtラジオボックス項目Data[mCMB_RBN2].mblnchkNm6_Chk = true;
-				} else if (Versioned.IsNumeric(ModSK0541_Main.gudtCommandData[1].mstrConnand) == false) {
+				} else if (Versioned.IsNumeric(ModSK0541_Main.gudtCommandData[1].mstrCommand) == false) {
 					ModSK0541_Main.gFrmプリント範囲.gudtラジオボックス項目Data[mCMB_RBN2].mblnchkNm6_Chk = true;
-				} else if (Conversions.ToInteger(ModSK0541_Main.gudtCommandData[1].mstrConnand) == 0) {
+				} else if (Conversions.ToInteger(ModSK0541_Main.gudtCommandData[1].mstrCommand) == 0) {
 					ModSK0541_Main.gFrmプリント範囲.gudtラジオボックス項目Data[mCMB_RBN2].mblnchkNm6_Chk = true;
 				} else {
-					switch (Conversions.ToInteger(ModSK0541_Main.gudtCommandData[1].mstrConnand)) {
+					switch (Conversions.ToInteger(ModSK0541_Main.gudtCommandData[1].mstrCommand)) {
 						case 1:
 							ModSK0541_Main.gFrmプリント範囲.gudtラジオボックス項目Data[mCMB_RBN2].mblnchkNm1_Chk = true;
 							break;
@@ -547,24 +547,24 @@ namespace SK0541
                 {
 
                     case mP1:
-                        ModSK0541_Main.gudtCommandData[1].mstrConnand = strData[0];
+                        ModSK0541_Main.gudtCommandData[1].mstrCommand = strData[0];
                         break;
 
                     case mP2:
-                        ModSK0541_Main.gudtCommandData[2].mstrConnand = strData[1];
+                        ModSK0541_Main.gudtCommandData[2].mstrCommand = strData[1];
                         break;
 
                     case mP3:
-                        ModSK0541_Main.gudtCommandData[3].mstrConnand = strData[2];
+                        ModSK0541_Main.gudtCommandData[3].mstrCommand = strData[2];
                         break;
 
                     case mP4:
-                        ModSK0541_Main.gudtCommandData[4].mstrConnand = strData[3];
+                        ModSK0541_Main.gudtCommandData[4].mstrCommand = strData[3];
                         break;
 
                     case mP5:
 
-                        ModSK0541_Main.gudtCommandData[5].mstrConnand = strData[4];
+                        ModSK0541_Main.gudtCommandData[5].mstrCommand = strData[4];
                         break;
                 }
             }
@@ -944,7 +944,7 @@ namespace SK0541
 		{
 			ModSK0541_Main.gFrmDenp_Get.gintInMode = 1;
 			ModSK0541_Main.gFrmDenp_Get.gintInMode_Sub = 541;
-			ModSK0541_Main.gFrmDenp_Get.gintInIKaisya = ModSK0541_Main.gintIni会社;
+			ModSK0541_Main.gFrmDenp_Get.gintInKaisya = ModSK0541_Main.gintIni会社;
 			ModSK0541_Main.gFrmDenp_Get.gintInDenpNo = 35;
 			
 			ModSK0541_Main.gFrmDenp_Get.gintInTENPO_F = Conversions.ToInteger(ModSK0541_Main.gFrmプリント範囲.txt店舗From.Text);

@@ -166,15 +166,15 @@ namespace SK0541
 			R = MessageBox.Show("顧客番号の変更を行ってもよいですか？？？", "確認", MessageBoxButtons.YesNo);
 			if (R == System.Windows.Forms.DialogResult.Yes)
 			{
-				string strSQL;
-				strSQL = "";
-				strSQL = strSQL + "伝票店舗 : " + Strings.Format(intTENPO, "#0") + ",";
-				strSQL = strSQL + "伝票日付 : " + Strings.Format(intS_DATE, "0000/00/00") + ",";
-				strSQL = strSQL + "伝票レジ : " + Strings.Format(intREGNO, "#0") + ",";
-				strSQL = strSQL + "伝票番号 : " + Strings.Format(intDENP, "#0") + ",";
-				strSQL = strSQL + "旧顧客番号 : " + Strings.Format(Conversions.ToLong(lblKYAKU.Text), "#0") + ",";
-				strSQL = strSQL + "新顧客番号 : " + Strings.Format(Conversions.ToLong(txtKYAKU.Text), "#0") + ",";
-				strSQL = strSQL + "新カード番号 : " + Strings.Format(Conversions.ToLong(txtCCD.Text), "#0") + ",";
+				string strLog;
+				strLog = "";
+				strLog = strLog + "伝票店舗 : " + Strings.Format(intTENPO, "#0") + ",";
+				strLog = strLog + "伝票日付 : " + Strings.Format(intS_DATE, "0000/00/00") + ",";
+				strLog = strLog + "伝票レジ : " + Strings.Format(intREGNO, "#0") + ",";
+				strLog = strLog + "伝票番号 : " + Strings.Format(intDENP, "#0") + ",";
+				strLog = strLog + "旧顧客番号 : " + Strings.Format(Conversions.ToLong(lblKYAKU.Text), "#0") + ",";
+				strLog = strLog + "新顧客番号 : " + Strings.Format(Conversions.ToLong(txtKYAKU.Text), "#0") + ",";
+				strLog = strLog + "新カード番号 : " + Strings.Format(Conversions.ToLong(txtCCD.Text), "#0") + ",";
 
 				//＜金額の登録の場合＞
 				var objUrTz = ModSK0541_Main.gobjURTZ;
@@ -191,14 +191,14 @@ namespace SK0541
 
 				if (objUrTz.Fnc売上顧客変更_実行(Conversions.ToLong(txtKYAKU.Text), Conversions.ToLong(txtCCD.Text)) == true)
 				{
-					ModSK0541_Main.gobjCommDB.psbログ出力(ModSK0541_Main.gstrPGMID + "," + strSQL + " の変更に成功しました。  ");
+					ModSK0541_Main.gobjCommDB.psbログ出力(ModSK0541_Main.gstrPGMID + "," + strLog + " の変更に成功しました。  ");
 					Close();
 					return;
 				}
 				else
 				{
 					Interaction.MsgBox("顧客番号の変更に失敗しました。");
-					ModSK0541_Main.gobjCommDB.psbログ出力ERR_LOG(ModSK0541_Main.gstrPGMID, strSQL + ",登録に失敗しました。", null);
+					ModSK0541_Main.gobjCommDB.psbログ出力ERR_LOG(ModSK0541_Main.gstrPGMID, strLog + ",登録に失敗しました。", null);
 				}
 				objUrTz = null;
 

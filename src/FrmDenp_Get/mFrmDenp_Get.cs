@@ -14,7 +14,7 @@ namespace FrmDenp_Get
 		public SK0541.clsCommDB gobjCommDB;
 		public int gintInMode;
 		public int gintInMode_Sub;
-		public int gintInIKaisya;
+		public int gintInKaisya;
 		public int gintInDenpNo;
 		public int gintInTENPO_F, gintInTENPO_T;
 		public int gintInS_DATE_F, gintInS_DATE_T;
@@ -43,7 +43,7 @@ namespace FrmDenp_Get
 			base.OnShown(e);
 			gblnOutFlag = false;
 			DataTable dtbList = new DataTable();
-			string strSQL = "SELECT S_DATE, TENPO, REGNO, DENP, KUBN, KYAKU, TANTO FROM URTZ WHERE KAISYA = " + gintInIKaisya
+			string strSQL = "SELECT S_DATE, TENPO, REGNO, DENP, KUBN, KYAKU, TANTO FROM URTZ WHERE KAISYA = " + gintInKaisya
 				+ " AND TENPO BETWEEN " + gintInTENPO_F + " AND " + gintInTENPO_T + " AND S_DATE BETWEEN " + gintInS_DATE_F + " AND " + gintInS_DATE_T
 				+ " AND REGNO BETWEEN " + gintInREGNO_F + " AND " + gintInREGNO_T + " AND KYAKU BETWEEN " + glngInKYAKU_F + " AND " + glngInKYAKU_T
 				+ " AND TANTO BETWEEN " + glngInTANTO_F + " AND " + glngInTANTO_T + " AND DENP BETWEEN " + gintInDENP_F + " AND " + gintInDENP_T

@@ -74,7 +74,7 @@ namespace Frmプリント範囲
 
 		public struct Command項目
 		{
-			public string mstrConnand;
+			public string mstrCommand;
 		}
 
 		public 項目[] gudt項目Data;
