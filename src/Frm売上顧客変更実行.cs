@@ -149,8 +149,7 @@ namespace SK0541
 		public void sub実行処理()
 		{
 
-			long lw顧客番号;
-			if (long.TryParse(txtKYAKU.Text, out lw顧客番号) == false)
+			if (long.TryParse(txtKYAKU.Text, out _) == false)
 			{
 				Interaction.MsgBox("顧客は登録されていません。");
 				txtKYAKU.Focus();
